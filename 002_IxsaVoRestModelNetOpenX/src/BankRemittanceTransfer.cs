@@ -1,5 +1,4 @@
 using IxsaVo.Rest.Core.Interface;
-using IxsaVo.Rest.Core.Models.Attributes;
 using IxsaVo.Rest.Utils;
 using NetOpenX50;
 using System;

@@ -1,4 +1,3 @@
-using IxsaVo.Rest.Core.Models.Attributes;
 using IxsaVo.Rest.Core.Interface;
 using IxsaVo.Rest.Utils;
 using System;

@@ -1,0 +1,9 @@
+namespace IxsaVo.Rest.Core.Interface
+{
+    /// <summary>
+    /// İstek modellerinin ortak arayüzü.
+    /// </summary>
+    public interface IModel
+    {
+    }
+}
