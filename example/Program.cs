@@ -36,7 +36,7 @@ namespace IxsaVo.Rest.Example
                         return Apply<ItemTransactions, StokHareket>(files, (model, dal) => model.ToComUpdated(ref dal));
                 }
             }
-            catch (IOException ex)
+            catch (Exception ex) when (ex is IOException || ex is OverflowException)
             {
                 Console.Error.WriteLine(ex.Message);
                 return 1;

@@ -10,8 +10,8 @@ namespace IxsaVo.Rest.Model.NetOpenX
         /// <summary>
         /// Copies each field that this request actually carries onto the COM bank transaction
         /// object and leaves every other field as it is. A null or unassigned field therefore means
-        /// "keep the stored value", so null cannot be used to clear a value. There is no try around
-        /// the non-date fields, so an exception from any of their setters reaches the caller.
+        /// "keep the stored value", so null cannot be used to clear a value. An exception from any
+        /// setter reaches the caller; a date field first retries its write once.
         /// Fields already copied before it stay written on dal.
         /// </summary>
         public void ToComUpdated(ref BankaLogTra dal)
@@ -63,40 +63,37 @@ namespace IxsaVo.Rest.Model.NetOpenX
 		    try {if (BnkOpTarih.Value != dal.BnkOpTarih){ dal.BnkOpTarih = BnkOpTarih.Value;}}
 		    catch (Exception ex) {
 		    // The match is on the exact message text, so any differently worded exception takes
-		    // the else branch. On the first failure of the retry, or on any other exception, only
-		    // this model's BnkOpTarih is reset to DateTime.MinValue. dal keeps its previous date
-		    // and nothing is rethrown. Callers reading this model afterwards see MinValue in place
-		    // of the requested date.
+		    // the else branch. A failure of the retry, or any other exception, is rethrown to the
+		    // caller. dal keeps its previous date and this model keeps the requested one.
 		    if (ex.Message == "Not a legal OleAut date."){
 					// The retry writes without reading dal's current value first. A stored date
 					// that cannot be read back is therefore still overwritten. If the original
 					// failure came from the write itself, this repeats the same write once.
 					try { dal.BnkOpTarih = BnkOpTarih.Value;}
-					catch {BnkOpTarih = DateTime.MinValue;}
+					catch {throw;}
 				}
-		    else{BnkOpTarih = DateTime.MinValue;}
+		    else{throw;}
 		    }}
-			// Same date handling as BnkOpTarih. A failure resets only this model's VadeTarih, and
-			// dal.VadeTarih is left unchanged.
+			// Same date handling as BnkOpTarih. A failure reaches the caller, and dal.VadeTarih is
+			// left unchanged.
 			if (VadeTarih != null){
 		    try {if (VadeTarih.Value != dal.VadeTarih){ dal.VadeTarih = VadeTarih.Value;}}
 		    catch (Exception ex) {
 		    if (ex.Message == "Not a legal OleAut date."){
 					try { dal.VadeTarih = VadeTarih.Value;}
-					catch {VadeTarih = DateTime.MinValue;}
+					catch {throw;}
 				}
-		    else{VadeTarih = DateTime.MinValue;}
+		    else{throw;}
 		    }}
-			// Same date handling as BnkOpTarih. Only this model's EffektifTarih can be reset to
-			// DateTime.MinValue.
+			// Same date handling as BnkOpTarih.
 			if (EffektifTarih != null){
 		    try {if (EffektifTarih.Value != dal.EffektifTarih){ dal.EffektifTarih = EffektifTarih.Value;}}
 		    catch (Exception ex) {
 		    if (ex.Message == "Not a legal OleAut date."){
 					try { dal.EffektifTarih = EffektifTarih.Value;}
-					catch {EffektifTarih = DateTime.MinValue;}
+					catch {throw;}
 				}
-		    else{EffektifTarih = DateTime.MinValue;}
+		    else{throw;}
 		    }}
  			if(FaizOran != null){if (FaizOran != dal.FaizOran){ dal.FaizOran = FaizOran.Value;}}
 			if (Aciklama.isAssigned() && Aciklama != dal.Aciklama){ dal.Aciklama = Aciklama;}
@@ -114,9 +111,9 @@ namespace IxsaVo.Rest.Model.NetOpenX
 		    catch (Exception ex) {
 		    if (ex.Message == "Not a legal OleAut date."){
 					try { dal.KayitTarihi = KayitTarihi.Value;}
-					catch {KayitTarihi = DateTime.MinValue;}
+					catch {throw;}
 				}
-		    else{KayitTarihi = DateTime.MinValue;}
+		    else{throw;}
 		    }}
 			if (Yedek1.isAssigned() && Yedek1 != dal.Yedek1){ dal.Yedek1 = Yedek1;}
 			if (Yedek2.isAssigned() && Yedek2 != dal.Yedek2){ dal.Yedek2 = Yedek2;}
@@ -167,29 +164,29 @@ namespace IxsaVo.Rest.Model.NetOpenX
 		    catch (Exception ex) {
 		    if (ex.Message == "Not a legal OleAut date."){
 					try { dal.YEDEK11 = YEDEK11.Value;}
-					catch {YEDEK11 = DateTime.MinValue;}
+					catch {throw;}
 				}
-		    else{YEDEK11 = DateTime.MinValue;}
+		    else{throw;}
 		    }}
-			// Same date handling as BnkOpTarih. Only this model's Yedek12 can be reset.
+			// Same date handling as BnkOpTarih.
 			if (Yedek12 != null){
 		    try {if (Yedek12.Value != dal.Yedek12){ dal.Yedek12 = Yedek12.Value;}}
 		    catch (Exception ex) {
 		    if (ex.Message == "Not a legal OleAut date."){
 					try { dal.Yedek12 = Yedek12.Value;}
-					catch {Yedek12 = DateTime.MinValue;}
+					catch {throw;}
 				}
-		    else{Yedek12 = DateTime.MinValue;}
+		    else{throw;}
 		    }}
-			// Same date handling as BnkOpTarih. Only this model's Yedek13 can be reset.
+			// Same date handling as BnkOpTarih.
 			if (Yedek13 != null){
 		    try {if (Yedek13.Value != dal.Yedek13){ dal.Yedek13 = Yedek13.Value;}}
 		    catch (Exception ex) {
 		    if (ex.Message == "Not a legal OleAut date."){
 					try { dal.Yedek13 = Yedek13.Value;}
-					catch {Yedek13 = DateTime.MinValue;}
+					catch {throw;}
 				}
-		    else{Yedek13 = DateTime.MinValue;}
+		    else{throw;}
 		    }}
 			// Same date handling as BnkOpTarih. This is the last date field; the fields after it
 			// have no try around them.
@@ -198,9 +195,9 @@ namespace IxsaVo.Rest.Model.NetOpenX
 		    catch (Exception ex) {
 		    if (ex.Message == "Not a legal OleAut date."){
 					try { dal.Yedek14 = Yedek14.Value;}
-					catch {Yedek14 = DateTime.MinValue;}
+					catch {throw;}
 				}
-		    else{Yedek14 = DateTime.MinValue;}
+		    else{throw;}
 		    }}
 			if (Yedek15.isAssigned() && Yedek15 != dal.Yedek15){ dal.Yedek15 = Yedek15;}
 			if (Yedek16.isAssigned() && Yedek16 != dal.Yedek16){ dal.Yedek16 = Yedek16;}

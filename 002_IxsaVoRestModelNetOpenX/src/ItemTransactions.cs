@@ -29,8 +29,8 @@ namespace IxsaVo.Rest.Model.NetOpenX
       // Every field follows one rule. A null nullable, or a string that fails isAssigned(), means
       // "not sent" and leaves the object alone. Otherwise the value is written only when it
       // differs from the object's current value, so unchanged properties are never set. Fields are
-      // applied one by one in this order. An exception outside the date blocks propagates and
-      // leaves the earlier fields already written.
+      // applied one by one in this order. An exception propagates, after one retry of the write
+      // in a date block, and leaves the earlier fields already written.
       if (TransactSupport != null) //bool
       {
         if (TransactSupport.Value != dal.TransactSupport)
@@ -108,19 +108,18 @@ namespace IxsaVo.Rest.Model.NetOpenX
           catch (Exception ex)
           {
               // Matching is on the exact message text. Any other wording goes to the else branch
-              // and resets the field without a retry.
+              // and is rethrown without a retry.
               if (ex.Message == "Not a legal OleAut date.")
               {
                   // Retries the write alone, skipping the comparison's read of the COM value, so a
                   // bad value already stored on the object does not block a valid new one. If this
-                  // write also throws, the model's own Sthar_Tarih becomes DateTime.MinValue and
-                  // the COM object keeps whatever it held. Callers reading the model afterwards
-                  // see the reset value, not what they sent.
+                  // write also throws, that exception reaches the caller and the COM object keeps
+                  // whatever it held.
                   try { dal.Sthar_Tarih = Sthar_Tarih.Value; }
-                  catch { Sthar_Tarih = DateTime.MinValue; }
+                  catch { throw; }
               }
               else
-                  Sthar_Tarih = DateTime.MinValue;
+                  throw;
           }
       }
       if (Sthar_Nf != null) //double
@@ -404,8 +403,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
           dal.Irsaliye_No = Irsaliye_No;
         }
       }
-      // Same date handling as Sthar_Tarih. A rejected value resets Irsaliye_Tarih on this model to
-      // DateTime.MinValue instead of failing the whole update.
+      // Same date handling as Sthar_Tarih. A rejected value fails the update.
       if (Irsaliye_Tarih != null) //DateTime
       {
           try
@@ -420,10 +418,10 @@ namespace IxsaVo.Rest.Model.NetOpenX
               if (ex.Message == "Not a legal OleAut date.")
               {
                   try { dal.Irsaliye_Tarih = Irsaliye_Tarih.Value; }
-                  catch { Irsaliye_Tarih = DateTime.MinValue; }
+                  catch { throw; }
               }
               else
-                  Irsaliye_Tarih = DateTime.MinValue;
+                  throw;
           }
       }
       if (KOSULKODU.isAssigned() ) 
@@ -440,8 +438,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
           dal.Ecza_fat_tip = Ecza_fat_tip.Value;
         }
       }
-      // Same date handling as Sthar_Tarih. A rejected value resets Sthar_Testar on this model to
-      // DateTime.MinValue.
+      // Same date handling as Sthar_Tarih.
       if (Sthar_Testar != null) //DateTime
       {
           try
@@ -456,10 +453,10 @@ namespace IxsaVo.Rest.Model.NetOpenX
               if (ex.Message == "Not a legal OleAut date.")
               {
                   try { dal.Sthar_Testar = Sthar_Testar.Value; }
-                  catch { Sthar_Testar = DateTime.MinValue; }
+                  catch { throw; }
               }
               else
-                  Sthar_Testar = DateTime.MinValue;
+                  throw;
           }
       }
       if (Olcubr != null) //double
@@ -477,8 +474,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
           dal.IncKeyNo = IncKeyNo.Value;
         }
       }
-      // Same date handling as Sthar_Tarih. A rejected value resets Vade_Tarihi on this model to
-      // DateTime.MinValue.
+      // Same date handling as Sthar_Tarih.
       if (Vade_Tarihi != null) //DateTime
       {
           try
@@ -493,10 +489,10 @@ namespace IxsaVo.Rest.Model.NetOpenX
               if (ex.Message == "Not a legal OleAut date.")
               {
                   try { dal.Vade_Tarihi = Vade_Tarihi.Value; }
-                  catch { Vade_Tarihi = DateTime.MinValue; }
+                  catch { throw; }
               }
               else
-                  Vade_Tarihi = DateTime.MinValue;
+                  throw;
           }
       }
       if (Liste_No.isAssigned() ) 
@@ -590,8 +586,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
           dal.L_Yedek9 = L_Yedek9.Value;
         }
       }
-      // Same date handling as Sthar_Tarih. A rejected value resets D_YEDEK10 on this model to
-      // DateTime.MinValue.
+      // Same date handling as Sthar_Tarih.
       if (D_YEDEK10 != null) //DateTime
       {
           try
@@ -606,10 +601,10 @@ namespace IxsaVo.Rest.Model.NetOpenX
               if (ex.Message == "Not a legal OleAut date.")
               {
                   try { dal.D_YEDEK10 = D_YEDEK10.Value; }
-                  catch { D_YEDEK10 = DateTime.MinValue; }
+                  catch { throw; }
               }
               else
-                  D_YEDEK10 = DateTime.MinValue;
+                  throw;
           }
       }
       if (Proje_Kodu.isAssigned() ) 
@@ -619,8 +614,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
           dal.Proje_Kodu = Proje_Kodu;
         }
       }
-      // Same date handling as Sthar_Tarih. A rejected value resets FIYATTARIHI on this model to
-      // DateTime.MinValue.
+      // Same date handling as Sthar_Tarih.
       if (FIYATTARIHI != null) //DateTime
       {
           try
@@ -635,14 +629,13 @@ namespace IxsaVo.Rest.Model.NetOpenX
               if (ex.Message == "Not a legal OleAut date.")
               {
                   try { dal.FIYATTARIHI = FIYATTARIHI.Value; }
-                  catch { FIYATTARIHI = DateTime.MinValue; }
+                  catch { throw; }
               }
               else
-                  FIYATTARIHI = DateTime.MinValue;
+                  throw;
           }
       }
-      // Same date handling as Sthar_Tarih. A rejected value resets KOSULTARIHI on this model to
-      // DateTime.MinValue.
+      // Same date handling as Sthar_Tarih.
       if (KOSULTARIHI != null) //DateTime
       {
           try
@@ -657,10 +650,10 @@ namespace IxsaVo.Rest.Model.NetOpenX
               if (ex.Message == "Not a legal OleAut date.")
               {
                   try { dal.KOSULTARIHI = KOSULTARIHI.Value; }
-                  catch { KOSULTARIHI = DateTime.MinValue; }
+                  catch { throw; }
               }
               else
-                  KOSULTARIHI = DateTime.MinValue;
+                  throw;
           }
       }
       if (Satisk1tip != null) //int
@@ -719,8 +712,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
           dal.Exportmik = Exportmik.Value;
         }
       }
-      // Same date handling as Sthar_Tarih. A rejected value resets DuzeltmeTarihi on this model to
-      // DateTime.MinValue.
+      // Same date handling as Sthar_Tarih.
       if (DuzeltmeTarihi != null) //DateTime
       {
           try
@@ -735,10 +727,10 @@ namespace IxsaVo.Rest.Model.NetOpenX
               if (ex.Message == "Not a legal OleAut date.")
               {
                   try { dal.DuzeltmeTarihi = DuzeltmeTarihi.Value; }
-                  catch { DuzeltmeTarihi = DateTime.MinValue; }
+                  catch { throw; }
               }
               else
-                  DuzeltmeTarihi = DateTime.MinValue;
+                  throw;
           }
       }
       if (OnayTipi.isAssigned() ) 

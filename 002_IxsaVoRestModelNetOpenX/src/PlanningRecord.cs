@@ -11,9 +11,9 @@ namespace IxsaVo.Rest.Model.NetOpenX
         /// <summary>
         /// Copies this record onto the ERP planning object field by field. A field is written only
         /// when it was supplied and differs from dal's current value, so unchanged or omitted
-        /// fields cause no property set on the COM object. Apart from the three date fields, a
-        /// failing property get or set propagates to the caller and stops the copy partway through.
-        /// Fields before the failing one are already written.
+        /// fields cause no property set on the COM object. A failing property get or set propagates
+        /// to the caller and stops the copy partway through; the three date fields first retry
+        /// their write once. Fields before the failing one are already written.
         /// </summary>
         public void ToComUpdated(ref NetOpenX50.PlanlamaKayitlari dal)
         {
@@ -119,8 +119,8 @@ namespace IxsaVo.Rest.Model.NetOpenX
 				dal.KayitYapanKul = KayitYapanKul;
 			}
 			// Dates get their own path because either reading the ERP's current value or writing
-			// the new one can throw. An exception here must not abort the rest of the copy, so it
-			// is caught and the remaining fields are still processed.
+			// the new one can throw. An OLE Automation date failure is caught once so that the
+			// write can be retried.
 			if (KayitTarihi != null)
 			{
 				try
@@ -135,7 +135,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
 				catch (Exception exc15)
 				{
 					// The retry is chosen by exact message text. Any exception whose message
-					// differs, even in wording or language, goes straight to the reset branch.
+					// differs, even in wording or language, goes straight to the rethrow branch.
 					if (exc15.Message == "Not a legal OleAut date.")
 					{
 						try
@@ -146,17 +146,15 @@ namespace IxsaVo.Rest.Model.NetOpenX
 						}
 						catch
 						{
-							// Only this model's KayitTarihi is reset, not dal.KayitTarihi. The ERP
-							// object keeps whatever it held, and the caller sees DateTime.MinValue
-							// on the model afterwards. The second exception is discarded.
-							KayitTarihi=DateTime.MinValue;
+							// The ERP object keeps whatever it held, and the second exception
+							// reaches the caller.
+							throw;
 						}
 					}
 					else
 					{
-						// Every other exception is also swallowed, and the model's date is reset
-						// without any retry.
-						KayitTarihi=DateTime.MinValue;
+						// Every other exception reaches the caller without any retry.
+						throw;
 					}
 				}
 			}
@@ -164,8 +162,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
 			{
 				dal.DuzeltmeYapanKul = DuzeltmeYapanKul;
 			}
-			// This date follows the same read, retry and reset rules as KayitTarihi. Only
-			// DuzeltmeTarihi on this model is reset to DateTime.MinValue.
+			// This date follows the same read, retry and rethrow rules as KayitTarihi.
 			if (DuzeltmeTarihi != null)
 			{
 				try
@@ -185,12 +182,12 @@ namespace IxsaVo.Rest.Model.NetOpenX
 						}
 						catch
 						{
-							DuzeltmeTarihi=DateTime.MinValue;
+							throw;
 						}
 					}
 					else
 					{
-						DuzeltmeTarihi=DateTime.MinValue;
+						throw;
 					}
 				}
 			}
@@ -306,8 +303,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
 			{
 				dal.EXTRAINFO = EXTRAINFO;
 			}
-			// This date follows the same read, retry and reset rules as KayitTarihi. Only BASTAR
-			// on this model is reset to DateTime.MinValue.
+			// This date follows the same read, retry and rethrow rules as KayitTarihi.
 			if (BASTAR != null)
 			{
 				try
@@ -327,12 +323,12 @@ namespace IxsaVo.Rest.Model.NetOpenX
 						}
 						catch
 						{
-							BASTAR=DateTime.MinValue;
+							throw;
 						}
 					}
 					else
 					{
-						BASTAR=DateTime.MinValue;
+						throw;
 					}
 				}
 			}

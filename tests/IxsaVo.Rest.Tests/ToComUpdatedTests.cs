@@ -71,16 +71,26 @@ namespace IxsaVo.Rest.Tests
         }
 
         [Fact]
-        public void IllegalDateKeepsStoredDateResetsModelAndGoesOn()
+        public void IllegalDateFailsKeepingStoredAndRequestedDates()
         {
-            var dal = new StokHareket { Sthar_Tarih = Stored };
-            var model = new ItemTransactions { Sthar_Tarih = new DateTime(50, 6, 1), Sthar_Nf = 9.5 };
+            DateTime illegal = new DateTime(50, 6, 1);
+            var bank = new BankaLogTra { BnkOpTarih = Stored };
+            var transfer = new BankRemittanceTransfer { BnkOpTarih = illegal };
+            var plan = new PlanlamaKayitlari { KayitTarihi = Stored };
+            var record = new PlanningRecord { KayitTarihi = illegal };
+            var item = new StokHareket { Sthar_Tarih = Stored };
+            var transaction = new ItemTransactions { Sthar_Tarih = illegal };
 
-            model.ToComUpdated(ref dal);
+            Assert.Throws<OverflowException>(() => transfer.ToComUpdated(ref bank));
+            Assert.Throws<OverflowException>(() => record.ToComUpdated(ref plan));
+            Assert.Throws<OverflowException>(() => transaction.ToComUpdated(ref item));
 
-            Assert.Equal(Stored, dal.Sthar_Tarih);
-            Assert.Equal(DateTime.MinValue, model.Sthar_Tarih);
-            Assert.Equal(9.5, dal.Sthar_Nf);
+            Assert.Equal(Stored, bank.BnkOpTarih);
+            Assert.Equal(illegal, transfer.BnkOpTarih);
+            Assert.Equal(Stored, plan.KayitTarihi);
+            Assert.Equal(illegal, record.KayitTarihi);
+            Assert.Equal(Stored, item.Sthar_Tarih);
+            Assert.Equal(illegal, transaction.Sthar_Tarih);
         }
     }
 }
