@@ -63,14 +63,13 @@ namespace IxsaVo.Rest.Model.NetOpenX
 		    try {if (BnkOpTarih.Value != dal.BnkOpTarih){ dal.BnkOpTarih = BnkOpTarih.Value;}}
 		    catch (Exception ex) {
 		    // The match is on the exact message text, so any differently worded exception takes
-		    // the else branch. A failure of the retry, or any other exception, is rethrown to the
+		    // the else branch. A failure of the retry, or any other exception, reaches the
 		    // caller. dal keeps its previous date and this model keeps the requested one.
 		    if (ex.Message == "Not a legal OleAut date."){
 					// The retry writes without reading dal's current value first. A stored date
 					// that cannot be read back is therefore still overwritten. If the original
 					// failure came from the write itself, this repeats the same write once.
-					try { dal.BnkOpTarih = BnkOpTarih.Value;}
-					catch {throw;}
+					dal.BnkOpTarih = BnkOpTarih.Value;
 				}
 		    else{throw;}
 		    }}
@@ -80,8 +79,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
 		    try {if (VadeTarih.Value != dal.VadeTarih){ dal.VadeTarih = VadeTarih.Value;}}
 		    catch (Exception ex) {
 		    if (ex.Message == "Not a legal OleAut date."){
-					try { dal.VadeTarih = VadeTarih.Value;}
-					catch {throw;}
+					dal.VadeTarih = VadeTarih.Value;
 				}
 		    else{throw;}
 		    }}
@@ -90,8 +88,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
 		    try {if (EffektifTarih.Value != dal.EffektifTarih){ dal.EffektifTarih = EffektifTarih.Value;}}
 		    catch (Exception ex) {
 		    if (ex.Message == "Not a legal OleAut date."){
-					try { dal.EffektifTarih = EffektifTarih.Value;}
-					catch {throw;}
+					dal.EffektifTarih = EffektifTarih.Value;
 				}
 		    else{throw;}
 		    }}
@@ -110,8 +107,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
 		    try {if (KayitTarihi.Value != dal.KayitTarihi){ dal.KayitTarihi = KayitTarihi.Value;}}
 		    catch (Exception ex) {
 		    if (ex.Message == "Not a legal OleAut date."){
-					try { dal.KayitTarihi = KayitTarihi.Value;}
-					catch {throw;}
+					dal.KayitTarihi = KayitTarihi.Value;
 				}
 		    else{throw;}
 		    }}
@@ -163,8 +159,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
 		    try {if (YEDEK11.Value != dal.YEDEK11){ dal.YEDEK11 = YEDEK11.Value;}}
 		    catch (Exception ex) {
 		    if (ex.Message == "Not a legal OleAut date."){
-					try { dal.YEDEK11 = YEDEK11.Value;}
-					catch {throw;}
+					dal.YEDEK11 = YEDEK11.Value;
 				}
 		    else{throw;}
 		    }}
@@ -173,8 +168,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
 		    try {if (Yedek12.Value != dal.Yedek12){ dal.Yedek12 = Yedek12.Value;}}
 		    catch (Exception ex) {
 		    if (ex.Message == "Not a legal OleAut date."){
-					try { dal.Yedek12 = Yedek12.Value;}
-					catch {throw;}
+					dal.Yedek12 = Yedek12.Value;
 				}
 		    else{throw;}
 		    }}
@@ -183,8 +177,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
 		    try {if (Yedek13.Value != dal.Yedek13){ dal.Yedek13 = Yedek13.Value;}}
 		    catch (Exception ex) {
 		    if (ex.Message == "Not a legal OleAut date."){
-					try { dal.Yedek13 = Yedek13.Value;}
-					catch {throw;}
+					dal.Yedek13 = Yedek13.Value;
 				}
 		    else{throw;}
 		    }}
@@ -194,8 +187,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
 		    try {if (Yedek14.Value != dal.Yedek14){ dal.Yedek14 = Yedek14.Value;}}
 		    catch (Exception ex) {
 		    if (ex.Message == "Not a legal OleAut date."){
-					try { dal.Yedek14 = Yedek14.Value;}
-					catch {throw;}
+					dal.Yedek14 = Yedek14.Value;
 				}
 		    else{throw;}
 		    }}

@@ -115,8 +115,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
                   // bad value already stored on the object does not block a valid new one. If this
                   // write also throws, that exception reaches the caller and the COM object keeps
                   // whatever it held.
-                  try { dal.Sthar_Tarih = Sthar_Tarih.Value; }
-                  catch { throw; }
+                  dal.Sthar_Tarih = Sthar_Tarih.Value;
               }
               else
                   throw;
@@ -417,8 +416,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
           {
               if (ex.Message == "Not a legal OleAut date.")
               {
-                  try { dal.Irsaliye_Tarih = Irsaliye_Tarih.Value; }
-                  catch { throw; }
+                  dal.Irsaliye_Tarih = Irsaliye_Tarih.Value;
               }
               else
                   throw;
@@ -452,8 +450,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
           {
               if (ex.Message == "Not a legal OleAut date.")
               {
-                  try { dal.Sthar_Testar = Sthar_Testar.Value; }
-                  catch { throw; }
+                  dal.Sthar_Testar = Sthar_Testar.Value;
               }
               else
                   throw;
@@ -488,8 +485,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
           {
               if (ex.Message == "Not a legal OleAut date.")
               {
-                  try { dal.Vade_Tarihi = Vade_Tarihi.Value; }
-                  catch { throw; }
+                  dal.Vade_Tarihi = Vade_Tarihi.Value;
               }
               else
                   throw;
@@ -600,8 +596,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
           {
               if (ex.Message == "Not a legal OleAut date.")
               {
-                  try { dal.D_YEDEK10 = D_YEDEK10.Value; }
-                  catch { throw; }
+                  dal.D_YEDEK10 = D_YEDEK10.Value;
               }
               else
                   throw;
@@ -628,8 +623,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
           {
               if (ex.Message == "Not a legal OleAut date.")
               {
-                  try { dal.FIYATTARIHI = FIYATTARIHI.Value; }
-                  catch { throw; }
+                  dal.FIYATTARIHI = FIYATTARIHI.Value;
               }
               else
                   throw;
@@ -649,8 +643,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
           {
               if (ex.Message == "Not a legal OleAut date.")
               {
-                  try { dal.KOSULTARIHI = KOSULTARIHI.Value; }
-                  catch { throw; }
+                  dal.KOSULTARIHI = KOSULTARIHI.Value;
               }
               else
                   throw;
@@ -726,8 +719,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
           {
               if (ex.Message == "Not a legal OleAut date.")
               {
-                  try { dal.DuzeltmeTarihi = DuzeltmeTarihi.Value; }
-                  catch { throw; }
+                  dal.DuzeltmeTarihi = DuzeltmeTarihi.Value;
               }
               else
                   throw;

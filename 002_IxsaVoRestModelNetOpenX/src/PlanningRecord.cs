@@ -138,18 +138,11 @@ namespace IxsaVo.Rest.Model.NetOpenX
 					// differs, even in wording or language, goes straight to the rethrow branch.
 					if (exc15.Message == "Not a legal OleAut date.")
 					{
-						try
-						{
-							// The retry assigns without comparing first. If the first failure came
-							// from reading the stored date, the new value can still be written.
-							dal.KayitTarihi = KayitTarihi.Value;
-						}
-						catch
-						{
-							// The ERP object keeps whatever it held, and the second exception
-							// reaches the caller.
-							throw;
-						}
+						// The retry assigns without comparing first. If the first failure came
+						// from reading the stored date, the new value can still be written. If it
+						// fails too, the ERP object keeps whatever it held and that exception
+						// reaches the caller.
+						dal.KayitTarihi = KayitTarihi.Value;
 					}
 					else
 					{
@@ -176,14 +169,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
 				{
 					if (exc16.Message == "Not a legal OleAut date.")
 					{
-						try
-						{
-							dal.DuzeltmeTarihi = DuzeltmeTarihi.Value;
-						}
-						catch
-						{
-							throw;
-						}
+						dal.DuzeltmeTarihi = DuzeltmeTarihi.Value;
 					}
 					else
 					{
@@ -317,14 +303,7 @@ namespace IxsaVo.Rest.Model.NetOpenX
 				{
 					if (exc17.Message == "Not a legal OleAut date.")
 					{
-						try
-						{
-							dal.BASTAR = BASTAR.Value;
-						}
-						catch
-						{
-							throw;
-						}
+						dal.BASTAR = BASTAR.Value;
 					}
 					else
 					{
