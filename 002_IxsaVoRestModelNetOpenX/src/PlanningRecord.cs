@@ -132,11 +132,11 @@ namespace IxsaVo.Rest.Model.NetOpenX
 						dal.KayitTarihi = KayitTarihi.Value;
 					}
 				}
-				catch (Exception exc15)
+				catch (Exception ex)
 				{
 					// The retry is chosen by exact message text. Any exception whose message
 					// differs, even in wording or language, goes straight to the rethrow branch.
-					if (exc15.Message == "Not a legal OleAut date.")
+					if (ex.Message == "Not a legal OleAut date.")
 					{
 						// The retry assigns without comparing first. If the first failure came
 						// from reading the stored date, the new value can still be written. If it
@@ -165,9 +165,9 @@ namespace IxsaVo.Rest.Model.NetOpenX
 						dal.DuzeltmeTarihi = DuzeltmeTarihi.Value;
 					}
 				}
-				catch (Exception exc16)
+				catch (Exception ex)
 				{
-					if (exc16.Message == "Not a legal OleAut date.")
+					if (ex.Message == "Not a legal OleAut date.")
 					{
 						dal.DuzeltmeTarihi = DuzeltmeTarihi.Value;
 					}
@@ -299,9 +299,9 @@ namespace IxsaVo.Rest.Model.NetOpenX
 						dal.BASTAR = BASTAR.Value;
 					}
 				}
-				catch (Exception exc17)
+				catch (Exception ex)
 				{
-					if (exc17.Message == "Not a legal OleAut date.")
+					if (ex.Message == "Not a legal OleAut date.")
 					{
 						dal.BASTAR = BASTAR.Value;
 					}
